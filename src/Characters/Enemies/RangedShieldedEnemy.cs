@@ -1,0 +1,9 @@
+namespace peldador.Skyfish.Characters.Enemies
+{
+    /// <summary>
+    /// An enemy type, the key of its tuning in CharactersConfigurations.
+    /// </summary>
+    public class RangedShieldedEnemy : Character
+    {
+    }
+}
