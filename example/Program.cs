@@ -13,8 +13,8 @@ namespace peldador.Skyfish.Example
 {
     /// <summary>
     /// Does the engine's part for the scripts: creates the objects, adds their components, sets
-    /// their serialized fields, steps FixedUpdate and fires animation events, and prints what each
-    /// job gives back.
+    /// their serialized fields, steps FixedUpdate and fires animation events, and prints what the
+    /// scripts give back.
     /// </summary>
     public static class Program
     {

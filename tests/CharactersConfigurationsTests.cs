@@ -11,7 +11,7 @@ using peldador.Skyfish.Configurations.FishingRod;
 namespace peldador.Skyfish.Tests
 {
     /// <summary>
-    /// Jobs 1 and 2: looking up a character's and a boss's tuning.
+    /// Looking up a character's and a boss's tuning.
     /// </summary>
     public class CharactersConfigurationsTests
     {

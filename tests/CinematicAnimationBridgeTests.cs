@@ -7,7 +7,7 @@ using peldador.Skyfish.Cinematic;
 namespace peldador.Skyfish.Tests
 {
     /// <summary>
-    /// Job 5: the cutscenes' animation events, reaching the bridge's private handlers by name.
+    /// The cutscenes' animation events, reaching the bridge's private handlers by name.
     /// </summary>
     public class CinematicAnimationBridgeTests
     {

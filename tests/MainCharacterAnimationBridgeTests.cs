@@ -6,7 +6,7 @@ using peldador.Skyfish.Characters;
 namespace peldador.Skyfish.Tests
 {
     /// <summary>
-    /// Job 4: the main character's animation events, fired on its animated child.
+    /// The main character's animation events, fired on its animated child.
     /// </summary>
     public class MainCharacterAnimationBridgeTests
     {

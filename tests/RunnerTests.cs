@@ -8,7 +8,7 @@ using peldador.Utils.Pause;
 namespace peldador.Skyfish.Tests
 {
     /// <summary>
-    /// Job 3: a Runner on the main character, stepped by FixedUpdate as the engine steps it.
+    /// A Runner on the main character, stepped by FixedUpdate as the engine steps it.
     /// </summary>
     public class RunnerTests
     {
