@@ -694,9 +694,9 @@ namespace peldador.Skyfish
         /// is listed. Throws InvalidCastException when T is neither the stored object's type nor
         /// one of its bases; the slimes, for example, need SlimeConfiguration or a base of it.
         /// </summary>
-        public static T GetCharacterConfiguration<T>(Type enemy) where T : CharacterConfiguration
+        public static T GetCharacterConfiguration<T>(Type character) where T : CharacterConfiguration
         {
-            return (T)_sCharactersConfigurations[enemy];
+            return (T)_sCharactersConfigurations[character];
         }
 
         /// <summary>
