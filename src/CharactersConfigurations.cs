@@ -522,7 +522,7 @@ namespace peldador.Skyfish
                             { 4, 0.10f }
                         },             
 
-                        CameraFocusOffset = new Vector3(0, 0, 0),    
+                        CameraFocusOffset = Vector3.zero,    
                                 
                         RangedAttackChance = 0.5f,
                         AreaAttackChance = 0.4f,
